@@ -1,0 +1,7 @@
+/// <summary>
+/// Kind of a parsed rich-text tag.
+/// </summary>
+public enum RichTextTagType
+{
+    Underline,
+}
