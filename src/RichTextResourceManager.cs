@@ -86,6 +86,7 @@ public class RichTextResourceManager : CSharpSingletion<RichTextResourceManager>
 
     public void LoadSprite(string path, Action<Sprite> callback)
     {
+        callback(Resources.Load<Sprite>(path));
     }
 
     public void LoadSprite(string[] paths, Action<List<Sprite>> callback)
