@@ -41,11 +41,6 @@ namespace UnityEngine.UI
     {
         private readonly List<Vector3> positions = new List<Vector3>();
 
-        public int currentVertCount
-        {
-            get { return positions.Count; }
-        }
-
         public void Clear()
         {
             positions.Clear();
