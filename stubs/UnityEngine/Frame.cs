@@ -23,7 +23,7 @@ namespace UnityEngine
             Time.deltaTime = deltaTime;
             Input.keysDown = keysDown;
 
-            MonoBehaviour[] running = behaviours.FindAll(b => b && b.gameObject.activeSelf).ToArray();
+            List<MonoBehaviour> running = behaviours.FindAll(b => b && b.gameObject.activeSelf);
             foreach (MonoBehaviour behaviour in running)
             {
                 if (!behaviour.started)
