@@ -940,16 +940,17 @@ namespace LuaFramework
 
             ret |= ConverseLineSet(cube, line[11], lineFace[11], 8, 20);
 
-            // These twelve cycles run after every piece is placed. They turn stickers 1-9 and
-            // 28-36 each as a face, and shift the four side bands by one face, bringing the pieces
-            // into the frame that converseToAssembleType reads. The centres were fixed in that
-            // frame already, so index 0 and all six centres stay in place.
+            // These thirteen cycles run after every piece is placed. They turn stickers 1-9 and
+            // 28-36 each as a face, and shift the four side bands (including centres 14, 23, 41
+            // and 50) by one face. Together this gives a quarter turn of the whole layout, which
+            // fixes the frame the returned array uses. Index 0 and centres 5 and 32 stay in place.
             ConverseChangeFaceAgain(cube, 1, 7, 9, 3);
             ConverseChangeFaceAgain(cube, 4, 8, 6, 2);
             ConverseChangeFaceAgain(cube, 37, 19, 10, 46);
             ConverseChangeFaceAgain(cube, 38, 20, 11, 47);
             ConverseChangeFaceAgain(cube, 39, 21, 12, 48);
             ConverseChangeFaceAgain(cube, 40, 22, 13, 49);
+            ConverseChangeFaceAgain(cube, 41, 23, 14, 50);
             ConverseChangeFaceAgain(cube, 42, 24, 15, 51);
             ConverseChangeFaceAgain(cube, 43, 25, 16, 52);
             ConverseChangeFaceAgain(cube, 44, 26, 17, 53);
