@@ -103,9 +103,9 @@ public static class Program
     private static void ShowBluetoothDecoder()
     {
         Title("5. BluetoothDecoder");
-        // A solved cube: stickers 1-9 white, 10-18 green, 19-27 orange, 28-36 yellow, 37-45 blue, 46-54 red.
-        int[] faceColors = { BluetoothDecoder.WHITE, BluetoothDecoder.GREEN, BluetoothDecoder.ORANGE,
-            BluetoothDecoder.YELLOW, BluetoothDecoder.BLUE, BluetoothDecoder.RED };
+        // A solved cube: stickers 1-9 white, 10-18 orange, 19-27 blue, 28-36 yellow, 37-45 red, 46-54 green.
+        int[] faceColors = { BluetoothDecoder.WHITE, BluetoothDecoder.ORANGE, BluetoothDecoder.BLUE,
+            BluetoothDecoder.YELLOW, BluetoothDecoder.RED, BluetoothDecoder.GREEN };
         int[] solved = new int[55];
         for (int i = 1; i <= 54; i++)
         {

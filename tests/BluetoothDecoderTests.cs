@@ -5,15 +5,15 @@ using Xunit;
 
 public class BluetoothDecoderTests
 {
-    private const string SolvedPacket = "41-23-85-67-33-33-33-33-41-23-85-67-C9-AB-0F-00";
+    private const string SolvedPacket = "12-34-56-78-33-33-33-33-12-34-56-78-9A-BC-00-00";
 
     /// <summary>
-    /// Stickers 1-9 white, 10-18 green, 19-27 orange, 28-36 yellow, 37-45 blue, 46-54 red; index 0 unused.
+    /// Stickers 1-9 white, 10-18 orange, 19-27 blue, 28-36 yellow, 37-45 red, 46-54 green; index 0 unused.
     /// </summary>
     private static int[] SolvedCube()
     {
-        int[] faceColors = { BluetoothDecoder.WHITE, BluetoothDecoder.GREEN, BluetoothDecoder.ORANGE,
-            BluetoothDecoder.YELLOW, BluetoothDecoder.BLUE, BluetoothDecoder.RED };
+        int[] faceColors = { BluetoothDecoder.WHITE, BluetoothDecoder.ORANGE, BluetoothDecoder.BLUE,
+            BluetoothDecoder.YELLOW, BluetoothDecoder.RED, BluetoothDecoder.GREEN };
         return Enumerable.Range(0, 55).Select(i => i == 0 ? 0 : faceColors[(i - 1) / 9]).ToArray();
     }
 
@@ -38,9 +38,9 @@ public class BluetoothDecoderTests
 
     [Theory]
     [InlineData(SolvedPacket, 16)]
-    [InlineData("91-23-85-67-33-33-33-33-41-23-85-67-C9-AB-0F-00", 20)]
-    [InlineData("41-23-85-67-03-33-33-33-41-23-85-67-C9-AB-0F-00", 20)]
-    [InlineData("41-23-85-67-33-33-33-33-D1-23-85-67-C9-AB-0F-00", 20)]
+    [InlineData("92-34-56-78-33-33-33-33-12-34-56-78-9A-BC-00-00", 20)]
+    [InlineData("12-34-56-78-03-33-33-33-12-34-56-78-9A-BC-00-00", 20)]
+    [InlineData("12-34-56-78-33-33-33-33-D2-34-56-78-9A-BC-00-00", 20)]
     public void Decode_GivesAllZeros_ForALengthNot20_OrAPieceItDoesNotKnow(string hex, int length)
     {
         Assert.Equal(new int[55], BluetoothDecoder.ConverseToPaperType(Packet(hex, length)));
