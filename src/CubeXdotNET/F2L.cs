@@ -8,11 +8,12 @@ namespace CubeXdotNET
             // below returns early.
             Cube.Solution += " ";
 
-            // find the first algorithm of the group for the corner position
+            // find the first algorithm of the group for the corner position; the group for 32 has
+            // no entry for the solved pair, so its 23 entries run from 0 to 22
             int firstAlg;
             switch (ecc1)
             {
-                case 32: firstAlg = 0; break;
+                case 32: firstAlg = -1; break;
                 case 3: firstAlg = 23; break;
                 case 5: firstAlg = 47; break;
                 case 12: firstAlg = 71; break;
@@ -65,13 +66,13 @@ namespace CubeXdotNET
             }
 
             // Groups start at the firstAlg value and the edge adds 0 to 23, so ecc1 5 with cc1 8
-            // gives 47 + 3 = index 50 in F2L_Algs.
+            // gives 47 + 3 = index 50 in F2L_Algs, and the indices run from 0 to 382.
             int algIndex = firstAlg + edgeOffset;
 
             // this pairing needs no moves
-            if (algIndex == 0)
+            if (algIndex == -1)
             {
-                // Index 0 only arises when ecc1 is 32 and cc1 is 35, so nothing is appended or
+                // Index -1 only arises when ecc1 is 32 and cc1 is 35, so nothing is appended or
                 // applied.
                 return;
             }
