@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 
 public class RichTextUnderlineTag : RichTextTag
@@ -21,8 +22,8 @@ public class RichTextUnderlineTag : RichTextTag
                 ColorUtility.TryParseHtmlString(value, out color);
                 break;
             case "h":
-                // A bad value sets height to 0; parsing uses the current culture.
-                float.TryParse(value, out height);
+                // A bad value sets height to 0; a dot is the decimal separator in every culture.
+                float.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out height);
                 break;
             case "n":
                 eventName = value;
