@@ -270,165 +270,165 @@ namespace LuaFramework
         public static byte[] converseToAssembleType(int[] cubePaper)
         {
             int temp1, temp2, temp3;
+            int[] angle = new int[8];
             int[] angleFace = new int[8];
-            int[] angleFaceNotFace = new int[8];
+            int[] line = new int[12];
             int[] lineFace = new int[12];
-            int[] lineFaceNotFace = new int[12];
             temp1 = cubePaper[25];
             temp2 = cubePaper[45];
             temp3 = cubePaper[28];
-            angleFace[0] = converseAssembleAngle(temp1, temp2, temp3);
-            angleFaceNotFace[0] = converseAssembleAngleFace(temp1, temp2, temp3);
+            angle[0] = converseAssembleAngle(temp1, temp2, temp3);
+            angleFace[0] = converseAssembleAngleFace(temp1, temp2, temp3);
             temp1 = cubePaper[54];
             temp2 = cubePaper[43];
             temp3 = cubePaper[34];
-            angleFace[1] = converseAssembleAngle(temp1, temp2, temp3);
-            angleFaceNotFace[1] = converseAssembleAngleFace(temp1, temp2, temp3);
+            angle[1] = converseAssembleAngle(temp1, temp2, temp3);
+            angleFace[1] = converseAssembleAngleFace(temp1, temp2, temp3);
             temp1 = cubePaper[52];
             temp2 = cubePaper[18];
             temp3 = cubePaper[36];
-            angleFace[2] = converseAssembleAngle(temp1, temp2, temp3);
-            angleFaceNotFace[2] = converseAssembleAngleFace(temp1, temp2, temp3);
+            angle[2] = converseAssembleAngle(temp1, temp2, temp3);
+            angleFace[2] = converseAssembleAngleFace(temp1, temp2, temp3);
             temp1 = cubePaper[27];
             temp2 = cubePaper[16];
             temp3 = cubePaper[30];
-            angleFace[3] = converseAssembleAngle(temp1, temp2, temp3);
-            angleFaceNotFace[3] = converseAssembleAngleFace(temp1, temp2, temp3);
+            angle[3] = converseAssembleAngle(temp1, temp2, temp3);
+            angleFace[3] = converseAssembleAngleFace(temp1, temp2, temp3);
             temp1 = cubePaper[19];
             temp2 = cubePaper[39];
             temp3 = cubePaper[7];
-            angleFace[4] = converseAssembleAngle(temp1, temp2, temp3);
-            angleFaceNotFace[4] = converseAssembleAngleFace(temp1, temp2, temp3);
+            angle[4] = converseAssembleAngle(temp1, temp2, temp3);
+            angleFace[4] = converseAssembleAngleFace(temp1, temp2, temp3);
             temp1 = cubePaper[48];
             temp2 = cubePaper[37];
             temp3 = cubePaper[1];
-            angleFace[5] = converseAssembleAngle(temp1, temp2, temp3);
-            angleFaceNotFace[5] = converseAssembleAngleFace(temp1, temp2, temp3);
+            angle[5] = converseAssembleAngle(temp1, temp2, temp3);
+            angleFace[5] = converseAssembleAngleFace(temp1, temp2, temp3);
             temp1 = cubePaper[46];
             temp2 = cubePaper[12];
             temp3 = cubePaper[3];
-            angleFace[6] = converseAssembleAngle(temp1, temp2, temp3);
-            angleFaceNotFace[6] = converseAssembleAngleFace(temp1, temp2, temp3);
+            angle[6] = converseAssembleAngle(temp1, temp2, temp3);
+            angleFace[6] = converseAssembleAngleFace(temp1, temp2, temp3);
             temp1 = cubePaper[21];
             temp2 = cubePaper[10];
             temp3 = cubePaper[9];
-            angleFace[7] = converseAssembleAngle(temp1, temp2, temp3);
-            angleFaceNotFace[7] = converseAssembleAngleFace(temp1, temp2, temp3);
+            angle[7] = converseAssembleAngle(temp1, temp2, temp3);
+            angleFace[7] = converseAssembleAngleFace(temp1, temp2, temp3);
             temp3 = cubePaper[29];
             temp2 = cubePaper[26];
-            lineFace[0] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[0] = converseAssembleLineFace(temp3, temp2);
+            line[0] = converseAssembleLine(temp3, temp2);
+            lineFace[0] = converseAssembleLineFace(temp3, temp2);
             temp3 = cubePaper[31];
             temp2 = cubePaper[44];
-            lineFace[1] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[1] = converseAssembleLineFace(temp3, temp2);
+            line[1] = converseAssembleLine(temp3, temp2);
+            lineFace[1] = converseAssembleLineFace(temp3, temp2);
             temp3 = cubePaper[35];
             temp2 = cubePaper[53];
-            lineFace[2] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[2] = converseAssembleLineFace(temp3, temp2);
+            line[2] = converseAssembleLine(temp3, temp2);
+            lineFace[2] = converseAssembleLineFace(temp3, temp2);
             temp3 = cubePaper[33];
             temp2 = cubePaper[17];
-            lineFace[3] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[3] = converseAssembleLineFace(temp3, temp2);
+            line[3] = converseAssembleLine(temp3, temp2);
+            lineFace[3] = converseAssembleLineFace(temp3, temp2);
             temp3 = cubePaper[22];
             temp2 = cubePaper[42];
-            lineFace[4] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[4] = converseAssembleLineFace(temp3, temp2);
+            line[4] = converseAssembleLine(temp3, temp2);
+            lineFace[4] = converseAssembleLineFace(temp3, temp2);
             temp3 = cubePaper[51];
             temp2 = cubePaper[40];
-            lineFace[5] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[5] = converseAssembleLineFace(temp3, temp2);
+            line[5] = converseAssembleLine(temp3, temp2);
+            lineFace[5] = converseAssembleLineFace(temp3, temp2);
             temp3 = cubePaper[49];
             temp2 = cubePaper[15];
-            lineFace[6] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[6] = converseAssembleLineFace(temp3, temp2);
+            line[6] = converseAssembleLine(temp3, temp2);
+            lineFace[6] = converseAssembleLineFace(temp3, temp2);
             temp3 = cubePaper[24];
             temp2 = cubePaper[13];
-            lineFace[7] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[7] = converseAssembleLineFace(temp3, temp2);
+            line[7] = converseAssembleLine(temp3, temp2);
+            lineFace[7] = converseAssembleLineFace(temp3, temp2);
             temp3 = cubePaper[8];
             temp2 = cubePaper[20];
-            lineFace[8] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[8] = converseAssembleLineFace(temp3, temp2);
+            line[8] = converseAssembleLine(temp3, temp2);
+            lineFace[8] = converseAssembleLineFace(temp3, temp2);
             temp3 = cubePaper[4];
             temp2 = cubePaper[38];
-            lineFace[9] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[9] = converseAssembleLineFace(temp3, temp2);
+            line[9] = converseAssembleLine(temp3, temp2);
+            lineFace[9] = converseAssembleLineFace(temp3, temp2);
             temp3 = cubePaper[2];
             temp2 = cubePaper[47];
-            lineFace[10] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[10] = converseAssembleLineFace(temp3, temp2);
+            line[10] = converseAssembleLine(temp3, temp2);
+            lineFace[10] = converseAssembleLineFace(temp3, temp2);
             temp3 = cubePaper[6];
             temp2 = cubePaper[11];
-            lineFace[11] = converseAssembleLine(temp3, temp2);
-            lineFaceNotFace[11] = converseAssembleLineFace(temp3, temp2);
+            line[11] = converseAssembleLine(temp3, temp2);
+            lineFace[11] = converseAssembleLineFace(temp3, temp2);
 
             // Only 16 bytes are produced here. ConverseToPaperType accepts a buffer only when its
             // length is exactly 20.
             byte[] cubeInputData = new byte[16];
-            int AIndex = 0, BIndex;
+            int pieceIndex = 0, byteIndex;
             // Bytes 0-3 hold the eight corner ids, two per byte with the even-numbered corner in
             // the high nibble. For example, corners 0 and 1 with ids 1 and 2 give 0x12.
-            for (BIndex = 0; BIndex < 4; BIndex++)
+            for (byteIndex = 0; byteIndex < 4; byteIndex++)
             {
-                cubeInputData[BIndex] = (byte)angleFace[AIndex];
-                AIndex++;
+                cubeInputData[byteIndex] = (byte)angle[pieceIndex];
+                pieceIndex++;
                 // The shift is a byte compound assignment, so the high nibble is truncated to 8
                 // bits. An id of 255 for an unrecognised piece fills the whole byte with 0xFF.
-                cubeInputData[BIndex] <<= 4;
-                cubeInputData[BIndex] |= (byte)angleFace[AIndex];
-                AIndex++;
+                cubeInputData[byteIndex] <<= 4;
+                cubeInputData[byteIndex] |= (byte)angle[pieceIndex];
+                pieceIndex++;
             }
 
-            AIndex = 0;
+            pieceIndex = 0;
             // Bytes 4-7 hold the eight corner orientations (1..3) in the same nibble layout as the
             // ids.
-            for (; BIndex < 8; BIndex++)
+            for (; byteIndex < 8; byteIndex++)
             {
-                cubeInputData[BIndex] = (byte)angleFaceNotFace[AIndex];
-                AIndex++;
-                cubeInputData[BIndex] <<= 4;
-                cubeInputData[BIndex] |= (byte)angleFaceNotFace[AIndex];
-                AIndex++;
+                cubeInputData[byteIndex] = (byte)angleFace[pieceIndex];
+                pieceIndex++;
+                cubeInputData[byteIndex] <<= 4;
+                cubeInputData[byteIndex] |= (byte)angleFace[pieceIndex];
+                pieceIndex++;
             }
 
-            AIndex = 0;
+            pieceIndex = 0;
             // Bytes 8-13 hold the twelve edge ids (1..12), two per byte.
-            for (; BIndex < 14; BIndex++)
+            for (; byteIndex < 14; byteIndex++)
             {
-                cubeInputData[BIndex] = (byte)lineFace[AIndex];
-                AIndex++;
-                cubeInputData[BIndex] <<= 4;
-                cubeInputData[BIndex] |= (byte)lineFace[AIndex];
-                AIndex++;
+                cubeInputData[byteIndex] = (byte)line[pieceIndex];
+                pieceIndex++;
+                cubeInputData[byteIndex] <<= 4;
+                cubeInputData[byteIndex] |= (byte)line[pieceIndex];
+                pieceIndex++;
             }
-            cubeInputData[BIndex] = 0;
-            AIndex = 0;
+            cubeInputData[byteIndex] = 0;
+            pieceIndex = 0;
             // Byte 14 packs the orientations of edges 0-7 as one bit each, edge 0 in the top bit.
             // An orientation of 1 becomes bit 0 and an orientation of 2 becomes bit 1 after the
             // right shift. For example, edges 0-3 at 2 and edges 4-7 at 1 give 0xF0.
-            for (; AIndex < 8; AIndex++)
+            for (; pieceIndex < 8; pieceIndex++)
             {
-                cubeInputData[BIndex] <<= 1;
-                byte tmp = (byte)lineFaceNotFace[AIndex];
+                cubeInputData[byteIndex] <<= 1;
+                byte tmp = (byte)lineFace[pieceIndex];
 
                 tmp >>= 1;
-                cubeInputData[BIndex] |= tmp;
+                cubeInputData[byteIndex] |= tmp;
             }
-            BIndex++;
-            cubeInputData[BIndex] = 0;
-            // AIndex continues from 8, so byte 15 takes edges 8-11 only.
-            for (; AIndex < 12; AIndex++)
+            byteIndex++;
+            cubeInputData[byteIndex] = 0;
+            // pieceIndex continues from 8, so byte 15 takes edges 8-11 only.
+            for (; pieceIndex < 12; pieceIndex++)
             {
-                cubeInputData[BIndex] <<= 1;
-                byte tmp = (byte)lineFaceNotFace[AIndex];
+                cubeInputData[byteIndex] <<= 1;
+                byte tmp = (byte)lineFace[pieceIndex];
 
                 tmp >>= 1;
-                cubeInputData[BIndex] |= tmp;
+                cubeInputData[byteIndex] |= tmp;
             }
             // Moves the four edge bits of byte 15 into its high nibble and leaves the low nibble
             // zero. This matches the 0x80..0x10 masks the decoder tests.
-            cubeInputData[BIndex] <<= 4;
+            cubeInputData[byteIndex] <<= 4;
             return cubeInputData;
         }
 
