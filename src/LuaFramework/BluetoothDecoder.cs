@@ -410,10 +410,7 @@ namespace LuaFramework
             for (; pieceIndex < 8; pieceIndex++)
             {
                 cubeInputData[byteIndex] <<= 1;
-                byte tmp = (byte)lineFace[pieceIndex];
-
-                tmp >>= 1;
-                cubeInputData[byteIndex] |= tmp;
+                cubeInputData[byteIndex] |= (byte)(lineFace[pieceIndex] >> 1);
             }
             byteIndex++;
             cubeInputData[byteIndex] = 0;
@@ -421,10 +418,7 @@ namespace LuaFramework
             for (; pieceIndex < 12; pieceIndex++)
             {
                 cubeInputData[byteIndex] <<= 1;
-                byte tmp = (byte)lineFace[pieceIndex];
-
-                tmp >>= 1;
-                cubeInputData[byteIndex] |= tmp;
+                cubeInputData[byteIndex] |= (byte)(lineFace[pieceIndex] >> 1);
             }
             // Moves the four edge bits of byte 15 into its high nibble and leaves the low nibble
             // zero. This matches the 0x80..0x10 masks the decoder tests.
@@ -871,12 +865,12 @@ namespace LuaFramework
 
             // Fixes the six centres before the pieces are placed. Pieces never write these
             // indices.
-            cube[32] = (int)BluetoothDecoder.YELLOW;
-            cube[41] = (int)BluetoothDecoder.BLUE;
-            cube[50] = (int)BluetoothDecoder.RED;
-            cube[14] = (int)BluetoothDecoder.GREEN;
-            cube[23] = (int)BluetoothDecoder.ORANGE;
-            cube[5] = (int)BluetoothDecoder.WHITE;
+            cube[32] = BluetoothDecoder.YELLOW;
+            cube[41] = BluetoothDecoder.BLUE;
+            cube[50] = BluetoothDecoder.RED;
+            cube[14] = BluetoothDecoder.GREEN;
+            cube[23] = BluetoothDecoder.ORANGE;
+            cube[5] = BluetoothDecoder.WHITE;
 
 
             // The corner and edge sticker lists here are the same triples and pairs read in
