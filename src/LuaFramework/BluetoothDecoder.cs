@@ -506,35 +506,35 @@ namespace LuaFramework
             int ret = 0;
             if (angle == 1)
             {
-                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, 1, 2, 3);
+                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, YELLOW, BLUE, RED);
             }
             else if (angle == 2)
             {
-                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, 1, 3, 4);
+                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, YELLOW, RED, GREEN);
             }
             else if (angle == 3)
             {
-                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, 1, 4, 5);
+                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, YELLOW, GREEN, ORANGE);
             }
             else if (angle == 4)
             {
-                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, 1, 5, 2);
+                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, YELLOW, ORANGE, BLUE);
             }
             else if (angle == 5)
             {
-                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, 6, 3, 2);
+                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, WHITE, RED, BLUE);
             }
             else if (angle == 6)
             {
-                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, 6, 4, 3);
+                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, WHITE, GREEN, RED);
             }
             else if (angle == 7)
             {
-                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, 6, 5, 4);
+                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, WHITE, ORANGE, GREEN);
             }
             else if (angle == 8)
             {
-                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, 6, 2, 5);
+                ret |= ConverseAngleSetSingleXfirst(cube, angleFace, f1, f2, f3, WHITE, BLUE, ORANGE);
             }
             else
             {
@@ -549,35 +549,35 @@ namespace LuaFramework
             int ret = 0;
             if (angle == 1)
             {
-                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, 1, 2, 3);
+                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, YELLOW, BLUE, RED);
             }
             else if (angle == 2)
             {
-                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, 1, 3, 4);
+                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, YELLOW, RED, GREEN);
             }
             else if (angle == 3)
             {
-                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, 1, 4, 5);
+                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, YELLOW, GREEN, ORANGE);
             }
             else if (angle == 4)
             {
-                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, 1, 5, 2);
+                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, YELLOW, ORANGE, BLUE);
             }
             else if (angle == 5)
             {
-                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, 6, 3, 2);
+                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, WHITE, RED, BLUE);
             }
             else if (angle == 6)
             {
-                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, 6, 4, 3);
+                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, WHITE, GREEN, RED);
             }
             else if (angle == 7)
             {
-                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, 6, 5, 4);
+                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, WHITE, ORANGE, GREEN);
             }
             else if (angle == 8)
             {
-                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, 6, 2, 5);
+                ret |= ConverseAngleSetSingleYfirst(cube, angleFace, f1, f2, f3, WHITE, BLUE, ORANGE);
             }
             else
             {
@@ -626,51 +626,51 @@ namespace LuaFramework
             int ret = 0;
             if (line == 1)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 1, 2);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, YELLOW, BLUE);
             }
             else if (line == 2)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 1, 3);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, YELLOW, RED);
             }
             else if (line == 3)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 1, 4);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, YELLOW, GREEN);
             }
             else if (line == 4)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 1, 5);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, YELLOW, ORANGE);
             }
             else if (line == 5)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 2, 3);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, BLUE, RED);
             }
             else if (line == 6)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 4, 3);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, GREEN, RED);
             }
             else if (line == 7)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 4, 5);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, GREEN, ORANGE);
             }
             else if (line == 8)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 2, 5);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, BLUE, ORANGE);
             }
             else if (line == 9)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 6, 2);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, WHITE, BLUE);
             }
             else if (line == 10)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 6, 3);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, WHITE, RED);
             }
             else if (line == 11)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 6, 4);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, WHITE, GREEN);
             }
             else if (line == 12)
             {
-                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, 6, 5);
+                ret |= ConverseLineSetSingle(cube, lineFace, p1, p2, WHITE, ORANGE);
             }
             else
             {
