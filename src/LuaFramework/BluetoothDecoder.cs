@@ -696,7 +696,7 @@ namespace LuaFramework
         /// 根据魔方数据result(8*4*4=128bit)解析出魔方各个位置所放位置颜色
         /// （1：Yellow，2：Blue，3：Red，4：Green，5：Orange，6：White）
         /// </summary>
-        public static int[] ConverseToPaperType(byte[] cubeOutputDataDebug)
+        public static int[] ConverseToPaperType(byte[] cubeOutputData)
         {
             // The array has 55 entries so stickers can use indices 1..54 directly. Index 0 stays
             // 0.
@@ -708,7 +708,7 @@ namespace LuaFramework
             int[] lineFace = new int[12];
             // Any length other than 20 returns all zeros instead of throwing. Only bytes 0-15 are
             // read.
-            if (cubeOutputDataDebug.Length != 20)
+            if (cubeOutputData.Length != 20)
             {
                 for (int i = 0; i < 55; i++)
                     cube[i] = 0;
@@ -717,36 +717,36 @@ namespace LuaFramework
 
             // Bytes 0-3 hold the corner ids, high nibble first, using the layout
             // converseToAssembleType writes.
-            angle[0] = cubeOutputDataDebug[0] >> 4;
-            angle[1] = cubeOutputDataDebug[0] & 0xf;
-            angle[2] = cubeOutputDataDebug[1] >> 4;
-            angle[3] = cubeOutputDataDebug[1] & 0xf;
-            angle[4] = cubeOutputDataDebug[2] >> 4;
-            angle[5] = cubeOutputDataDebug[2] & 0xf;
-            angle[6] = cubeOutputDataDebug[3] >> 4;
-            angle[7] = cubeOutputDataDebug[3] & 0xf;
+            angle[0] = cubeOutputData[0] >> 4;
+            angle[1] = cubeOutputData[0] & 0xf;
+            angle[2] = cubeOutputData[1] >> 4;
+            angle[3] = cubeOutputData[1] & 0xf;
+            angle[4] = cubeOutputData[2] >> 4;
+            angle[5] = cubeOutputData[2] & 0xf;
+            angle[6] = cubeOutputData[3] >> 4;
+            angle[7] = cubeOutputData[3] & 0xf;
 
-            angleFace[0] = cubeOutputDataDebug[4] >> 4;
-            angleFace[1] = cubeOutputDataDebug[4] & 0xf;
-            angleFace[2] = cubeOutputDataDebug[5] >> 4;
-            angleFace[3] = cubeOutputDataDebug[5] & 0xf;
-            angleFace[4] = cubeOutputDataDebug[6] >> 4;
-            angleFace[5] = cubeOutputDataDebug[6] & 0xf;
-            angleFace[6] = cubeOutputDataDebug[7] >> 4;
-            angleFace[7] = cubeOutputDataDebug[7] & 0xf;
+            angleFace[0] = cubeOutputData[4] >> 4;
+            angleFace[1] = cubeOutputData[4] & 0xf;
+            angleFace[2] = cubeOutputData[5] >> 4;
+            angleFace[3] = cubeOutputData[5] & 0xf;
+            angleFace[4] = cubeOutputData[6] >> 4;
+            angleFace[5] = cubeOutputData[6] & 0xf;
+            angleFace[6] = cubeOutputData[7] >> 4;
+            angleFace[7] = cubeOutputData[7] & 0xf;
 
-            line[0] = cubeOutputDataDebug[8] >> 4;
-            line[1] = cubeOutputDataDebug[8] & 0xf;
-            line[2] = cubeOutputDataDebug[9] >> 4;
-            line[3] = cubeOutputDataDebug[9] & 0xf;
-            line[4] = cubeOutputDataDebug[10] >> 4;
-            line[5] = cubeOutputDataDebug[10] & 0xf;
-            line[6] = cubeOutputDataDebug[11] >> 4;
-            line[7] = cubeOutputDataDebug[11] & 0xf;
-            line[8] = cubeOutputDataDebug[12] >> 4;
-            line[9] = cubeOutputDataDebug[12] & 0xf;
-            line[10] = cubeOutputDataDebug[13] >> 4;
-            line[11] = cubeOutputDataDebug[13] & 0xf;
+            line[0] = cubeOutputData[8] >> 4;
+            line[1] = cubeOutputData[8] & 0xf;
+            line[2] = cubeOutputData[9] >> 4;
+            line[3] = cubeOutputData[9] & 0xf;
+            line[4] = cubeOutputData[10] >> 4;
+            line[5] = cubeOutputData[10] & 0xf;
+            line[6] = cubeOutputData[11] >> 4;
+            line[7] = cubeOutputData[11] & 0xf;
+            line[8] = cubeOutputData[12] >> 4;
+            line[9] = cubeOutputData[12] & 0xf;
+            line[10] = cubeOutputData[13] >> 4;
+            line[11] = cubeOutputData[13] & 0xf;
 
             for (byte i = 0; i < 12; i++)
             {
@@ -755,7 +755,7 @@ namespace LuaFramework
 
             // Each bit of bytes 14 and 15 gives edge orientation 2 when set and 1 when clear, so
             // every edge always gets a valid orientation.
-            if ((cubeOutputDataDebug[14] & 0x80) != 0)
+            if ((cubeOutputData[14] & 0x80) != 0)
             {
                 lineFace[0] = 2;
             }
@@ -763,7 +763,7 @@ namespace LuaFramework
             {
                 lineFace[0] = 1;
             }
-            if ((cubeOutputDataDebug[14] & 0x40) != 0)
+            if ((cubeOutputData[14] & 0x40) != 0)
             {
                 lineFace[1] = 2;
             }
@@ -772,7 +772,7 @@ namespace LuaFramework
                 lineFace[1] = 1;
             }
 
-            if ((cubeOutputDataDebug[14] & 0x20) != 0)
+            if ((cubeOutputData[14] & 0x20) != 0)
             {
                 lineFace[2] = 2;
             }
@@ -781,7 +781,7 @@ namespace LuaFramework
                 lineFace[2] = 1;
             }
 
-            if ((cubeOutputDataDebug[14] & 0x10) != 0)
+            if ((cubeOutputData[14] & 0x10) != 0)
             {
                 lineFace[3] = 2;
             }
@@ -790,7 +790,7 @@ namespace LuaFramework
                 lineFace[3] = 1;
             }
 
-            if ((cubeOutputDataDebug[14] & 0x08) != 0)
+            if ((cubeOutputData[14] & 0x08) != 0)
             {
                 lineFace[4] = 2;
             }
@@ -799,7 +799,7 @@ namespace LuaFramework
                 lineFace[4] = 1;
             }
 
-            if ((cubeOutputDataDebug[14] & 0x04) != 0)
+            if ((cubeOutputData[14] & 0x04) != 0)
             {
                 lineFace[5] = 2;
             }
@@ -808,7 +808,7 @@ namespace LuaFramework
                 lineFace[5] = 1;
             }
 
-            if ((cubeOutputDataDebug[14] & 0x02) != 0)
+            if ((cubeOutputData[14] & 0x02) != 0)
             {
                 lineFace[6] = 2;
             }
@@ -817,7 +817,7 @@ namespace LuaFramework
                 lineFace[6] = 1;
             }
 
-            if ((cubeOutputDataDebug[14] & 0x01) != 0)
+            if ((cubeOutputData[14] & 0x01) != 0)
             {
                 lineFace[7] = 2;
             }
@@ -826,7 +826,7 @@ namespace LuaFramework
                 lineFace[7] = 1;
             }
 
-            if ((cubeOutputDataDebug[15] & 0x80) != 0)
+            if ((cubeOutputData[15] & 0x80) != 0)
             {
                 lineFace[8] = 2;
             }
@@ -835,7 +835,7 @@ namespace LuaFramework
                 lineFace[8] = 1;
             }
 
-            if ((cubeOutputDataDebug[15] & 0x40) != 0)
+            if ((cubeOutputData[15] & 0x40) != 0)
             {
                 lineFace[9] = 2;
             }
@@ -844,7 +844,7 @@ namespace LuaFramework
                 lineFace[9] = 1;
             }
 
-            if ((cubeOutputDataDebug[15] & 0x20) != 0)
+            if ((cubeOutputData[15] & 0x20) != 0)
             {
                 lineFace[10] = 2;
             }
@@ -853,7 +853,7 @@ namespace LuaFramework
                 lineFace[10] = 1;
             }
 
-            if ((cubeOutputDataDebug[15] & 0x10) != 0)
+            if ((cubeOutputData[15] & 0x10) != 0)
             {
                 lineFace[11] = 2;
             }
