@@ -24,10 +24,10 @@ namespace LuaFramework {
                 AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity").Get<AndroidJavaObject>("mUnityPlayer").Call<AndroidJavaObject>("getView");
                 // The Rect sits in a using block so its Java reference is released once the height
                 // has been read.
-                using (AndroidJavaObject Rct = new AndroidJavaObject("android.graphics.Rect"))
+                using (AndroidJavaObject rect = new AndroidJavaObject("android.graphics.Rect"))
                 {
-                    jo.Call("getWindowVisibleDisplayFrame", Rct);
-                    return Screen.height - Rct.Call<int>("height");
+                    jo.Call("getWindowVisibleDisplayFrame", rect);
+                    return Screen.height - rect.Call<int>("height");
                 }
             }
         }
@@ -49,9 +49,9 @@ namespace LuaFramework {
         public static bool CheckStrSymbol(string msg)
         {
             Regex rx = new Regex("^[\u4e00-\u9fa5A-Za-z0-9\\s]+$");
-            Match matc = rx.Match(msg);
+            Match match = rx.Match(msg);
 
-            if (!matc.Success)
+            if (!match.Success)
                 return true;
             return false;
         }
@@ -76,8 +76,7 @@ namespace LuaFramework {
         {
             ThreeByThreeCubePuzzle c = new ThreeByThreeCubePuzzle();
             System.Random r = new System.Random();
-            string WCAScramble = c.GenerateWcaScramble(r);
-            return WCAScramble;
+            return c.GenerateWcaScramble(r);
         }
 
         /// <summary>
@@ -674,8 +673,7 @@ namespace LuaFramework {
         {
             TwoByTwoCubePuzzle c = new TwoByTwoCubePuzzle();
             System.Random r = new System.Random();
-            string WCAScramble = c.GenerateWcaScramble(r);
-            return WCAScramble;
+            return c.GenerateWcaScramble(r);
         }
 
         /// <summary>
@@ -1373,9 +1371,7 @@ namespace LuaFramework {
             // The ID comes entirely from the plugin's static method, which is given the current
             // activity.
             AndroidJavaClass _obj = new AndroidJavaClass("com.synoro.plugin.AndroidUtil");
-            string result = _obj.CallStatic<string>("GetUniquePsuedoID",unityActivity);
-
-            return result;
+            return _obj.CallStatic<string>("GetUniquePsuedoID",unityActivity);
         }
 
         public static bool isSupportBle()
