@@ -57,8 +57,7 @@ public class RichTextResourceManager : CSharpSingletion<RichTextResourceManager>
 
         // Reached when the list is empty or held only destroyed objects; a type with no creator
         // gives null.
-        go = CreatePoolObject(type);
-        return go;
+        return CreatePoolObject(type);
     }
     
     #endregion
